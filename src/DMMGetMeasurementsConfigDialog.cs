@@ -38,6 +38,7 @@ namespace TELRAVIK.TS.Examples.PythonStep
         private void mOkButton_Click(object sender, EventArgs e)
         {
             CopyDataFromControlsToStep();
+            DialogResult = DialogResult.OK;
         }
 
         /// <summary>
