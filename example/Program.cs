@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using NationalInstruments.TestStand.Interop.API;
-using TELRAVIK.TS.Examples.PythonStep;
 
 namespace TELRAVIK.TS.Examples.PythonStep.Example
 {

@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using NationalInstruments.TestStand.Interop.API;
-using TELRAVIK.TS.Examples.PythonStep;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -52,7 +51,7 @@ namespace TELRAVIK.TS.Examples.PythonStep.Tests
 		[Fact]
 		public void CancelAndEscapeLeaveTheStepAsItWas()
 		{
-			string[] fields = StepTypes().First()[1] as string[];
+			string[] fields = (string[])StepTypes().First()[1];
 			Action<Form>[] closes =
 			{
 				form => ((Button)form.Controls["mCancelButton"]).PerformClick(),
