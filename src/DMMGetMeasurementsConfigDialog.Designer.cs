@@ -9,7 +9,7 @@ namespace TELRAVIK.TS.Examples.PythonStep
 		private System.Windows.Forms.Button mCancelButton;
 		private System.Windows.Forms.Button mOkButton;
 		
-		private System.Windows.Forms.Label mResourceLabel;
+		private System.Windows.Forms.Label mMeasurementsLabel;
 		private NationalInstruments.TestStand.Interop.UI.Ax.AxExpressionEdit mMeasurementsExpressionEdit;
 		
 		/// <summary>
@@ -38,7 +38,7 @@ namespace TELRAVIK.TS.Examples.PythonStep
 			this.mSessionLabel = new System.Windows.Forms.Label();
 			this.mCancelButton = new System.Windows.Forms.Button();
 			this.mOkButton = new System.Windows.Forms.Button();
-			this.mResourceLabel = new System.Windows.Forms.Label();
+			this.mMeasurementsLabel = new System.Windows.Forms.Label();
 			this.mMeasurementsExpressionEdit = new NationalInstruments.TestStand.Interop.UI.Ax.AxExpressionEdit();
 			((System.ComponentModel.ISupportInitialize)(this.mSessionExpressionEdit)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.mMeasurementsExpressionEdit)).BeginInit();
@@ -81,14 +81,14 @@ namespace TELRAVIK.TS.Examples.PythonStep
 			this.mOkButton.UseVisualStyleBackColor = true;
 			this.mOkButton.Click += new System.EventHandler(this.mOkButton_Click);
 			// 
-			// mResourceLabel
+			// mMeasurementsLabel
 			// 
-			this.mResourceLabel.AutoSize = true;
-			this.mResourceLabel.Location = new System.Drawing.Point(12, 67);
-			this.mResourceLabel.Name = "mResourceLabel";
-			this.mResourceLabel.Size = new System.Drawing.Size(190, 13);
-			this.mResourceLabel.TabIndex = 2;
-			this.mResourceLabel.Text = "DMM_MEASUREMENTS_LOCATION";
+			this.mMeasurementsLabel.AutoSize = true;
+			this.mMeasurementsLabel.Location = new System.Drawing.Point(12, 67);
+			this.mMeasurementsLabel.Name = "mMeasurementsLabel";
+			this.mMeasurementsLabel.Size = new System.Drawing.Size(190, 13);
+			this.mMeasurementsLabel.TabIndex = 2;
+			this.mMeasurementsLabel.Text = "DMM_MEASUREMENTS_LOCATION";
 			// 
 			// mMeasurementsExpressionEdit
 			// 
@@ -105,7 +105,7 @@ namespace TELRAVIK.TS.Examples.PythonStep
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.CancelButton = this.mCancelButton;
 			this.ClientSize = new System.Drawing.Size(333, 161);
-			this.Controls.Add(this.mResourceLabel);
+			this.Controls.Add(this.mMeasurementsLabel);
 			this.Controls.Add(this.mMeasurementsExpressionEdit);
 			this.Controls.Add(this.mOkButton);
 			this.Controls.Add(this.mCancelButton);
