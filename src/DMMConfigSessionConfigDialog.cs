@@ -75,8 +75,7 @@ namespace TELRAVIK.TS.Examples.PythonStep
         /// </summary>
         void Localize()
         {
-            Localizer localizer = new Localizer(TSEngine, mSectionName, this);
-            localizer.Localize();
+            new Localizer(TSEngine, mSectionName, this).Localize();
         }
     }
 }

@@ -59,8 +59,7 @@ namespace TELRAVIK.TS.Examples.PythonStep
 
         void Localize()
         {
-            Localizer localizer = new Localizer(TSEngine, mSectionName, this);
-            localizer.Localize();
+            new Localizer(TSEngine, mSectionName, this).Localize();
         }
     }
 }
